@@ -6,7 +6,7 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.ehealth.seals.protocol.v1
 {
 	/// <summary>
-	/// The request of the decode operation. Its elements are not known from these files.
+	/// The request of the decode operation.
 	/// </summary>
 	[XmlRootElement(Name = "DecodeRequest")]
 	[XmlType(Name = "DecodeRequestType")]

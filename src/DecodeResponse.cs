@@ -6,7 +6,7 @@ using javax.xml.bind.annotation;
 namespace be.belvilio.ehealth.seals.protocol.v1
 {
 	/// <summary>
-	/// The response of the decode operation. Its elements are not known from these files.
+	/// The response of the decode operation.
 	/// </summary>
 	[XmlRootElement(Name = "DecodeResponse")]
 	[XmlType(Name = "DecodeResponseType")]
